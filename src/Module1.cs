@@ -45,12 +45,19 @@ namespace HiddenToggle
 			}
 
 			System.Console.WriteLine("Restarting Explorer...");
-			// Every explorer process is killed so the shell restarts and rereads the new values.
+			// Every explorer process is killed so the shell restarts and rereads the new values;
+			// one that this user has no right to end (another user's) is left running.
 			Process[] process = Process.GetProcessesByName("explorer");
 			var processArray = process;
 			foreach (Process p in processArray)
 			{
-				p.Kill();
+				try
+				{
+					p.Kill();
+				}
+				catch (System.ComponentModel.Win32Exception)
+				{
+				}
 			}
 			Process.Start("explorer");
 			System.Console.WriteLine("Finished");

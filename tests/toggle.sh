@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# Runs the built program twice under Mono, as the README starts it, on a fresh HOME so that
+# Runs the built program under Mono, as the README starts it, on a fresh HOME so that
 # Mono's registry and user.config start empty, and checks what each run prints and writes.
 set -u
 cd "$(dirname "$0")/.."
@@ -20,7 +20,7 @@ value() {
 run_expect() {
   local status=$1 out pair ok=1
   shift
-  out=$(mono bin/Debug/net48/HiddenToggle.exe 2>&1) || { echo "exit code $?"; ok=0; }
+  out=$(${runner:-} mono bin/Debug/net48/HiddenToggle.exe 2>&1) || { echo "exit code $?"; ok=0; }
   grep -qx "Current status is $status" <<< "$out" || { echo "no 'Current status is $status'"; ok=0; }
   for pair in "$@"; do
     [ -f "$values" ] && [ "$(value "${pair%%=*}")" = "${pair#*=}" ] || { echo "registry: want $pair"; ok=0; }
@@ -34,6 +34,14 @@ run_expect() {
 
 run_expect Hide Hidden=2 SuperHidden=1
 run_expect Show Hidden=1 Superhidden=0
+
+# Another user's explorer, which this run has no right to end (no CAP_KILL), must not stop the run.
+chmod 711 "$HOME"
+cp /bin/sleep "$HOME/explorer"
+setpriv --reuid=nobody --regid=nogroup --clear-groups "$HOME/explorer" 30 &
+sleep 0.5
+runner="setpriv --bounding-set=-kill" run_expect Hide Hidden=2 SuperHidden=1
+kill $!
 
 echo "$passed passed, $failed failed"
 [ $failed -eq 0 ]
