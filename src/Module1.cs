@@ -47,9 +47,8 @@ namespace HiddenToggle
 			System.Console.WriteLine("Restarting Explorer...");
 			// Every explorer process is killed so the shell restarts and rereads the new values;
 			// one that this user has no right to end (another user's) is left running.
-			Process[] process = Process.GetProcessesByName("explorer");
-			var processArray = process;
-			foreach (Process p in processArray)
+			Process[] processes = Process.GetProcessesByName("explorer");
+			foreach (Process p in processes)
 			{
 				try
 				{
